@@ -1,0 +1,5 @@
+public enum LocalizationEventType
+{
+    ImagesLoaded,
+    StringsLoaded
+}

@@ -1,0 +1,2 @@
+public enum TextPositionDialogue{LEFT, RIGHT }
+public enum TextPositionTutorial { TOP, BOTTOM , NONE}
